@@ -1,0 +1,16 @@
+namespace ProjectData.ChangeDB 
+{
+    public class ChangeDB : PrjChangeDataContext
+    {
+        public ChangeDB() : base(CreateConnection())
+        {
+        }
+        private static string CreateConnection()
+        {
+            // Throws NullReferenceException when config lacks a PrjChangeData entry; read on every
+            // construction.
+            var DBConnection = System.Configuration.ConfigurationManager.ConnectionStrings["PrjChangeData"].ConnectionString;
+            return DBConnection;
+        }
+    }
+}

@@ -1,0 +1,18 @@
+namespace ProjectData 
+{
+    public class QualiDB : ProjectQualiDataContext
+    {
+        /// <summary>
+        /// Uses the ProjectQuali config entry, not the Settings value the base default constructor
+        /// reads.
+        /// </summary>
+        public QualiDB() : base(CreateConnection())
+        {
+        }
+        private static string CreateConnection()
+        {
+            var DBConnection = System.Configuration.ConfigurationManager.ConnectionStrings["ProjectQuali"].ConnectionString;
+            return DBConnection;
+        }
+    }
+}
