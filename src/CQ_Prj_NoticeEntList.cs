@@ -4,7 +4,6 @@ using System.Data.Linq;
 using System.Data.Linq.Mapping;
 using System.Data.Services.Common;
 using System.Linq.Expressions;
-using Tools;
 
 namespace ProjectData
 {

@@ -6,7 +6,6 @@ using System.Data;
 using System.Web;
 using System.Data.Linq.Mapping;
 using System.Web.Security;
-using Tools;
 namespace ProjectData
 {
 	/// <summary>

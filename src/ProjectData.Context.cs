@@ -7,8 +7,6 @@ namespace ProjectData
     using System.Reflection;
     using System;
 
-    using Tools.DataOperate;
-    using Tools;
     using System.Data.Linq;
     using System.Data.Linq.Mapping;
 

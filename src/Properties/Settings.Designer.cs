@@ -241,5 +241,15 @@ namespace ProjectData.Properties {
                 return ((string)(this["TORRITIABaseInfoConnectionString1"]));
             }
         }
+        
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=localhost;Initial Catalog=EGBPBaseInfo;Integrated Security=True")]
+        [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public string EGBPBaseInfoConnectionString1 {
+            get {
+                return ((string)(this["EGBPBaseInfoConnectionString1"]));
+            }
+        }
     }
 }
