@@ -59,5 +59,6 @@ public class DataServiceTests
         Assert.Equal("Can not find property", Assert.Throws<Exception>(() => service.SetValue(row, "NoSuchColumn", "x")).Message);
         Assert.Equal("Can not find property", Assert.Throws<Exception>(() => service.GetValue(row, "NoSuchColumn")).Message);
         Assert.Equal("Can not find property", Assert.Throws<Exception>(() => service.AddReferenceToCollection(row, "NoSuchColumn", row)).Message);
+        Assert.Equal("Can not find property", Assert.Throws<Exception>(() => service.RemoveReferenceFromCollection(row, "NoSuchColumn", row)).Message);
     }
 }
