@@ -115,11 +115,12 @@ namespace ProjectData
 		private string _FText2;
 
 		/// <summary>
-		/// The constructor sets no defaults, so every field starts as null until it is assigned or
-		/// loaded.
+		/// The constructor sets FIsPub to false to match its NOT NULL column. Every other field
+		/// starts as null until it is assigned or loaded.
 		/// </summary>
 		public CF_Prj_ContRemark()
 		{
+			this._FIsPub = false;
 		}
 
 		/// <summary>
@@ -724,8 +725,8 @@ namespace ProjectData
 		}
 		
 		/// <summary>
-		/// The column is declared NOT NULL while the property accepts null. Leaving it null on a
-		/// new row sends NULL to a column that refuses it, so the database rejects the insert.
+		/// The column is declared NOT NULL while the property accepts null. A new row starts it as
+		/// false, so an insert that leaves it unassigned is not rejected; setting it to null is.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FIsPub", DbType="Bit NOT NULL")]
 		public System.Nullable<bool> FIsPub

@@ -15,6 +15,11 @@ public class TableRowTests
     public void ProjectDataContextTablesInsertReadUpdateDelete()
     {
         RoundTripEveryTable(typeof(ProjectDataContext));
+
+        var context = new ProjectDataContext(SqlServerStandIn.Open(typeof(ProjectDataContext)));
+        context.CF_Prj_ContRemark.InsertOnSubmit(new CF_Prj_ContRemark { FId = "remark-1" });
+        context.SubmitChanges();
+        Assert.False(context.CF_Prj_ContRemark.Single().FIsPub);
     }
 
     [Fact]
