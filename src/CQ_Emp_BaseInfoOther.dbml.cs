@@ -12,10 +12,10 @@ namespace ProjectData
 	
 	
 	/// <summary>
-	/// Maps one row of dbo.CQ_Emp_BaseInfoOther. The key named here is "FId", but the primary-key
-	/// property is spelled FID.
+	/// Maps one row of dbo.CQ_Emp_BaseInfoOther. The key named here is "FID", matching the
+	/// primary-key property.
 	/// </summary>
-	[global::System.Data.Services.Common.DataServiceKeyAttribute("FId")]
+	[global::System.Data.Services.Common.DataServiceKeyAttribute("FID")]
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.CQ_Emp_BaseInfoOther")]
 	public class CQ_Emp_BaseInfoOther : INotifyPropertyChanging, INotifyPropertyChanged
 	{
@@ -67,8 +67,8 @@ namespace ProjectData
 		}
 		
 		/// <summary>
-		/// Primary key, Char(36) NOT NULL. The property is named FID while the data-service key
-		/// above names "FId", and that name is case-sensitive.
+		/// Primary key, Char(36) NOT NULL. The data-service key above names this property as
+		/// "FID", and that name is case-sensitive.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FID", DbType="Char(36) NOT NULL", CanBeNull=false, IsPrimaryKey=true)]
 		public string FID
