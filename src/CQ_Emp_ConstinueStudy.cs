@@ -10,11 +10,11 @@ namespace ProjectData
 {
 	/// <summary>
 	/// Maps one row of dbo.CQ_Emp_ConstinueStudy for LINQ to SQL, and WCF Data Services keys it by
-	/// FId. Every mapped setter raises PropertyChanging before the store and PropertyChanged after
+	/// FID. Every mapped setter raises PropertyChanging before the store and PropertyChanged after
 	/// it, so the change tracker can snapshot the old value first.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.CQ_Emp_ConstinueStudy")]
-	[DataServiceKey("FId")]
+	[DataServiceKey("FID")]
 	public class CQ_Emp_ConstinueStudy : INotifyPropertyChanging, INotifyPropertyChanged
 	{
 		/// <summary>
