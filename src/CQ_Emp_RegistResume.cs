@@ -13,7 +13,7 @@ namespace ProjectData
 	/// order as the other card records, and an equal value skips both events.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.CQ_Emp_RegistResume")]
-	[DataServiceKey("FId")]
+	[DataServiceKey("FID")]
 	public class CQ_Emp_RegistResume : INotifyPropertyChanging, INotifyPropertyChanged
 	{
 		/// <summary>
