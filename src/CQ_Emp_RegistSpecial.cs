@@ -13,7 +13,7 @@ namespace ProjectData
 	/// records, and LINQ to SQL relies on that pattern to detect modified columns.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.CQ_Emp_RegistSpecial")]
-	[DataServiceKey("FId")]
+	[DataServiceKey("FID")]
 	public class CQ_Emp_RegistSpecial : INotifyPropertyChanging, INotifyPropertyChanged
 	{
 		/// <summary>
