@@ -60,10 +60,9 @@ namespace ProjectData
                 }
                 resource = current;
             }
-            // When fullTypeName is null the type check is skipped, so an empty query then returns
-            // null. When fullTypeName is given, the type must match exactly, so a subclass
-            // instance is rejected.
-            if (fullTypeName != null && resource.GetType() != Type.GetType(fullTypeName))
+            // An empty query returns null. When fullTypeName is given, the type of the row found
+            // must match exactly, so a subclass instance is rejected.
+            if (fullTypeName != null && resource != null && resource.GetType() != Type.GetType(fullTypeName))
             {
                 throw new Exception("Unexpected type for resource");
             }

@@ -54,6 +54,7 @@ public class DataServiceTests
         Assert.Equal("Expected a single response", Assert.Throws<Exception>(() => service.GetResource(context.CF_App_ManageType, TypeName)).Message);
         var one = context.CF_App_ManageType.Where(r => r.FId == "a");
         Assert.Equal("Unexpected type for resource", Assert.Throws<Exception>(() => service.GetResource(one, typeof(CF_App_Process).FullName)).Message);
+        Assert.Null(service.GetResource(context.CF_App_ManageType.Where(r => r.FId == "none"), TypeName));
 
         object row = one.Single();
         Assert.Equal("Can not find property", Assert.Throws<Exception>(() => service.SetValue(row, "NoSuchColumn", "x")).Message);
