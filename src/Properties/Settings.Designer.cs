@@ -15,8 +15,7 @@ namespace ProjectData.Properties {
         }
 
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=192.168.0.108;Initial Catalog=projectinformation;User ID=sa;Passw" +
-            "ord=<password>")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=192.168.0.108;Initial Catalog=projectinformation;User ID=sa")]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public string projectinformationConnectionString {
@@ -26,8 +25,7 @@ namespace ProjectData.Properties {
         }
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=192.168.0.108;Initial Catalog=ProjectInformation;User ID=sa;Passwo" +
-            "rd=<password>")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=192.168.0.108;Initial Catalog=ProjectInformation;User ID=sa")]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public string ProjectInformationConnectionString1 {
@@ -135,8 +133,7 @@ namespace ProjectData.Properties {
         }
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=192.168.0.11\\SQL2005;Initial Catalog=ProjectInformation;Persist Sec" +
-            "urity Info=True;User ID=sa;Password=<password>")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=192.168.0.11\\SQL2005;Initial Catalog=ProjectInformation;Persist Security Info=True;User ID=sa")]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public string ProjectInformationConnectionString11 {
@@ -188,8 +185,7 @@ namespace ProjectData.Properties {
         }
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=192.168.0.11\\sql2005;Initial Catalog=projectChange;Persist Securit" +
-            "y Info=True;User ID=sa;Password=<password>")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=192.168.0.11\\sql2005;Initial Catalog=projectChange;Persist Security Info=True;User ID=sa")]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public string projectChangeConnectionString2 {
@@ -199,8 +195,7 @@ namespace ProjectData.Properties {
         }
         
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=192.168.0.11\\sql2005;Initial Catalog=BaseProjectInformation;Persis" +
-            "t Security Info=True;User ID=sa;Password=<password>")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data Source=192.168.0.11\\sql2005;Initial Catalog=BaseProjectInformation;Persist Security Info=True;User ID=sa")]
         [global::System.Configuration.SpecialSettingAttribute(global::System.Configuration.SpecialSetting.ConnectionString)]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public string BaseProjectInformationConnectionString {
