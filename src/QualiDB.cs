@@ -11,8 +11,7 @@ namespace ProjectData
         }
         private static string CreateConnection()
         {
-            var DBConnection = System.Configuration.ConfigurationManager.ConnectionStrings["ProjectQuali"].ConnectionString;
-            return DBConnection;
+            return System.Configuration.ConfigurationManager.ConnectionStrings["ProjectQuali"].ConnectionString;
         }
     }
 }

@@ -9,8 +9,7 @@ namespace ProjectData.ChangeDB
         {
             // Throws NullReferenceException when config lacks a PrjChangeData entry; read on every
             // construction.
-            var DBConnection = System.Configuration.ConfigurationManager.ConnectionStrings["PrjChangeData"].ConnectionString;
-            return DBConnection;
+            return System.Configuration.ConfigurationManager.ConnectionStrings["PrjChangeData"].ConnectionString;
         }
     }
 }
