@@ -6,10 +6,10 @@ namespace ProjectData
         /// Uses the ProjectQuali config entry, not the Settings value the base default constructor
         /// reads.
         /// </summary>
-        public QualiDB() : base(CreateConnection())
+        public QualiDB() : base(ReadConnectionString())
         {
         }
-        private static string CreateConnection()
+        private static string ReadConnectionString()
         {
             return System.Configuration.ConfigurationManager.ConnectionStrings["ProjectQuali"].ConnectionString;
         }

@@ -2,10 +2,10 @@ namespace ProjectData.ChangeDB
 {
     public class ChangeDB : PrjChangeDataContext
     {
-        public ChangeDB() : base(CreateConnection())
+        public ChangeDB() : base(ReadConnectionString())
         {
         }
-        private static string CreateConnection()
+        private static string ReadConnectionString()
         {
             // Throws NullReferenceException when config lacks a PrjChangeData entry; read on every
             // construction.
